@@ -1,0 +1,2 @@
+CREATE TABLE IF NOT EXISTS Students (StudentId INTEGER PRIMARY KEY, StudentName TEXT);
+CREATE TABLE IF NOT EXISTS Subjects (SubjectId INTEGER PRIMARY KEY, SubjectName TEXT, SubjectGrade TEXT, SubjectComment TEXT, StudentId INTEGER);
