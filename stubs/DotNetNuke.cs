@@ -26,8 +26,7 @@ namespace DotNetNuke.Services.Exceptions
 namespace DotNetNuke.Entities.Modules { public class PortalModuleBase : UserControl { } }
 namespace DotNetNuke.UI.UserControls { public class LabelControl : System.Web.UI.WebControls.Label { } }
 // Empty, so that the form's using directives compile.
-namespace DotNetNuke.Entities.Users { internal class Empty { } }
-namespace DotNetNuke.UI.Modules { internal class Empty { } }
-namespace DotNetNuke.Security { internal class Empty { } }
-namespace DotNetNuke.Security.Roles { internal class Empty { } }
-namespace DotNetNuke.Entities.Modules.Actions { internal class Empty { } }
+namespace DotNetNuke.Entities.Users { class Empty { } }
+namespace DotNetNuke.UI.Modules { class Empty { } }
+namespace DotNetNuke.Security.Roles { class Empty { } }
+namespace DotNetNuke.Entities.Modules.Actions { class Empty { } }
