@@ -48,6 +48,14 @@ namespace IXTERIA.SchoolGrades
                     // record keeps the name rather than an id.
                     ddlSubjectName.DataValueField = "SubjectName";
                     ddlSubjectName.DataBind();
+					if (SubjectId > 0)
+					{
+						Subject subject = new SubjectController().GetSubject(SubjectId);
+						ddlSubjectName.SelectedValue = subject.SubjectName;
+						txtSubjectGrade.Text = subject.SubjectGrade;
+						txtSubjectComment.Text = subject.SubjectComment;
+						ddlStudentId.SelectedValue = subject.StudentId.ToString();
+					}
 				}
 
 			}
