@@ -13,13 +13,11 @@ using DotNetNuke.Entities.Modules;
 #region Additional Usings
 
 
-using DotNetNuke.Services.Exceptions;
 using DotNetNuke.Security;
 using DotNetNuke.UI.UserControls;
 using DotNetNuke.Entities.Modules.Actions;
 using IXTERIA.SchoolGrades.Components;
 using DotNetNuke.Security.Roles;
-using DotNetNuke.Entities.Users;
 #endregion
 
 namespace IXTERIA.SchoolGrades
