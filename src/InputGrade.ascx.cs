@@ -33,7 +33,7 @@ namespace IXTERIA.SchoolGrades
 			{
 				// The lists are bound only on first load. Rebinding on postback would reset the
 				// user's selected student and subject before the click handler reads them.
-				if ((!Page.IsPostBack))
+				if (!Page.IsPostBack)
 				{
                     ddlStudentId.DataSource = new StudentController().GetStudents();
                     ddlStudentId.DataTextField = "StudentName";
@@ -66,7 +66,7 @@ namespace IXTERIA.SchoolGrades
 		protected void btnSubmit_Click(object sender, System.EventArgs e)
 		{
 
-            Subject subject = new Subject();
+            Subject subject;
 
             SubjectController con = new SubjectController();
 
